@@ -254,7 +254,7 @@ public class İsorular : MonoBehaviour
             case 4:
                 return "igloo";
             case 5:
-                return "ilkcevap";
+                return "ikebana";
             case 6:
                 return "illegal";
             case 7:
