@@ -235,7 +235,7 @@ public class Rsorular : MonoBehaviour {
 		case 17:
 			return "roman";
 		case 18:
-			return "rotalif";
+			return "rotatif";
 		case 19:
 			return "ruhban";
 		default:

@@ -148,9 +148,6 @@ public class sorugonder_sc : MonoBehaviour {
 		GirisPanel.SetActive(false);
 	}
 	void Start(){
-		Social.ReportScore(toplampara, GPGSIds.leaderboard_kasalar, (bool success) => {
-			// handle success or failure
-		});
 	
 		
 		string adUnitId = "ca-app-pub-0000000000000000/0000000000";
@@ -163,8 +160,17 @@ public class sorugonder_sc : MonoBehaviour {
 		cikpanel.SetActive(false);
 		// GetInt gives 0 when no bank has been saved yet.
 		toplampara = PlayerPrefs.GetInt ("toplampara");
+		Social.ReportScore(toplampara, GPGSIds.leaderboard_kasalar, (bool success) => {
+			// handle success or failure
+		});
 		oyunbittikontrolbool = false;
 		}
+	/// <summary>
+	/// The scene's interstitial goes with the scene, so replays do not pile up ads.
+	/// </summary>
+	void OnDestroy(){
+		interstitial.Destroy ();
+	}
 	/// <summary>
 	/// Moves the round's coins into the saved bank and posts the bank to the leaderboard. Example:
 	/// bank 300 plus round 150 saves 450.

@@ -65,6 +65,17 @@ public class OyunTests : IDisposable
         get { return OyunSahnesi.Setler(oyun)[oyun.harfsayisi - 1]; }
     }
 
+    /// <summary>
+    /// A letter set's saved array in which every clue but kalan has been asked.
+    /// </summary>
+    static int[] BiriHaricSoruldu(int uzunluk, int kalan)
+    {
+        int[] secenek = Enumerable.Repeat(1, uzunluk).ToArray();
+        secenek[0] = 0;
+        secenek[kalan] = 0;
+        return secenek;
+    }
+
     void Cevapla(string cevap)
     {
         oyun.gelenkutu.text = cevap;
@@ -103,6 +114,8 @@ public class OyunTests : IDisposable
     [Fact]
     public void DogruCevap_50OdenirSonrakiHarfeGecilirRekorKaydedilir()
     {
+        PlayerPrefsX.SetIntArray("İsecenek", BiriHaricSoruldu(27, 5));
+        PlayerPrefsX.SetIntArray("Rsecenek", BiriHaricSoruldu(20, 18));
         Ac();
         Baslat();
         Cevapla(oyun.Asorular.cevap());
@@ -111,6 +124,14 @@ public class OyunTests : IDisposable
         Assert.Equal(oyun.Bsorular.soru(), oyun.SoruText.text);
         Assert.Equal("", oyun.gelenkutu.text);
         Assert.Equal(1, PlayerPrefs.GetInt("dogrusayisi"));
+
+        // The flower-arranging clue of İ and the printing-press clue of R take their real words.
+        while (oyun.harfsayisi <= 16)
+        {
+            Cevapla(oyun.harfsayisi == 9 ? "ikebana" : oyun.harfsayisi == 16 ? "rotatif" : Simdiki.cevap());
+        }
+        Assert.Same(oyun.dogru, oyun.İsorular.resim.sprite);
+        Assert.Same(oyun.dogru, oyun.Rsorular.resim.sprite);
     }
 
     [Fact]
@@ -222,6 +243,7 @@ public class OyunTests : IDisposable
     {
         ReklamScript.BannerGoster();
         ReklamScript.InsterstitialGoster();
+        Kare();
         Assert.Contains("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", cikti.ToString());
         Assert.Contains("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID would show", cikti.ToString());
     }
@@ -256,10 +278,7 @@ public class OyunTests : IDisposable
     [Fact]
     public void HarfSeti_YalnizSorulmamisiSecer_HepsiSoruluncaBastanBaslar()
     {
-        int[] biriHaric = Enumerable.Repeat(1, 13).ToArray();
-        biriHaric[0] = 0;
-        biriHaric[7] = 0;
-        PlayerPrefsX.SetIntArray("Usecenek", biriHaric);
+        PlayerPrefsX.SetIntArray("Usecenek", BiriHaricSoruldu(13, 7));
         int[] hepsi = Enumerable.Repeat(1, 18).ToArray();
         hepsi[0] = 0;
         PlayerPrefsX.SetIntArray("Vsecenek", hepsi);

@@ -1,6 +1,8 @@
-// Stand-in for the Google Mobile Ads plug-in (not Google's code): no network and no ad; loading or
-// showing an ad prints one line with its ad unit id.
+// Stand-in for the Google Mobile Ads plug-in (not Google's code): no network and no ad; loading,
+// showing or destroying an ad prints one line with its ad unit id. An interstitial's load answers on
+// the next frame, as the ad service answers later; till then Show finds no ad.
 using System;
+using UnityEngine;
 
 namespace GoogleMobileAds.Api
 {
@@ -53,11 +55,19 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("[Ads] banner " + adUnitId + " (" + adSize + ", " + position + ") would load");
         }
+
+        public void Destroy()
+        {
+            Console.WriteLine("[Ads] banner " + adUnitId + " destroyed");
+        }
     }
 
     public class InterstitialAd
     {
         readonly string adUnitId;
+        bool loaded;
+
+        public event EventHandler<EventArgs> OnAdLoaded;
 
         public InterstitialAd(string adUnitId)
         {
@@ -67,11 +77,21 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request)
         {
             Console.WriteLine("[Ads] interstitial " + adUnitId + " would load");
+            Engine.nextFrame.Add(() =>
+            {
+                loaded = true;
+                OnAdLoaded?.Invoke(this, EventArgs.Empty);
+            });
         }
 
         public void Show()
         {
-            Console.WriteLine("[Ads] interstitial " + adUnitId + " would show");
+            Console.WriteLine("[Ads] interstitial " + adUnitId + (loaded ? " would show" : " not loaded: nothing shows"));
+        }
+
+        public void Destroy()
+        {
+            Console.WriteLine("[Ads] interstitial " + adUnitId + " destroyed");
         }
     }
 }

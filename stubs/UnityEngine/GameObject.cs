@@ -86,15 +86,20 @@ namespace UnityEngine
     {
         internal static readonly List<(MonoBehaviour target, string method, float due)> invokes =
             new List<(MonoBehaviour, string, float)>();
+        internal static readonly List<Action> nextFrame = new List<Action>();
 
         /// <summary>
-        /// Start once, before the first Update, then Update, on the scripts of active objects; then
-        /// every Invoke that has come due, earliest first. A key pressed for this frame is released.
+        /// First what a plug-in left for this frame (an ad that has loaded); then Start once, before
+        /// the first Update, then Update, on the scripts of active objects; then every Invoke that has
+        /// come due, earliest first. A key pressed for this frame is released.
         /// </summary>
         public static void RunFrame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
+            List<Action> left = nextFrame.ToList();
+            nextFrame.Clear();
+            left.ForEach(action => action());
             List<MonoBehaviour> scripts = GameObject.live
                 .SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
             foreach (MonoBehaviour script in scripts)
@@ -122,10 +127,15 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Every object goes and every pending Invoke is dropped, as when a scene is unloaded.
+        /// Every object goes, after OnDestroy on its scripts, and every pending Invoke is dropped, as
+        /// when a scene is unloaded.
         /// </summary>
         public static void DestroyAll()
         {
+            foreach (MonoBehaviour script in GameObject.live.SelectMany(g => g.components.OfType<MonoBehaviour>()))
+            {
+                Call(script, "OnDestroy");
+            }
             GameObject.live.Clear();
             invokes.Clear();
         }
