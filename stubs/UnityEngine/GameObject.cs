@@ -100,8 +100,7 @@ namespace UnityEngine
             List<Action> left = nextFrame.ToList();
             nextFrame.Clear();
             left.ForEach(action => action());
-            List<MonoBehaviour> scripts = GameObject.live
-                .SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
+            List<MonoBehaviour> scripts = Scripts();
             foreach (MonoBehaviour script in scripts)
             {
                 if (!script.started && script.gameObject.activeSelf)
@@ -132,12 +131,17 @@ namespace UnityEngine
         /// </summary>
         public static void DestroyAll()
         {
-            foreach (MonoBehaviour script in GameObject.live.SelectMany(g => g.components.OfType<MonoBehaviour>()))
+            foreach (MonoBehaviour script in Scripts())
             {
                 Call(script, "OnDestroy");
             }
             GameObject.live.Clear();
             invokes.Clear();
+        }
+
+        static List<MonoBehaviour> Scripts()
+        {
+            return GameObject.live.SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
         }
 
         internal static void Call(object target, string method)
