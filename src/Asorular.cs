@@ -271,14 +271,14 @@ public class Asorular : MonoBehaviour
     /// </summary>
     public int sonrakisoru()
     {
-        int secenek = Random.Range(1, sorusayisi + 1);
-        while (Asecenek[secenek] == 1)
+        int sorusecim = Random.Range(1, sorusayisi + 1);
+        while (Asecenek[sorusecim] == 1)
         {
 
-            secenek = Random.Range(1, sorusayisi + 1);
+            sorusecim = Random.Range(1, sorusayisi + 1);
         }
 
-        return secenek;
+        return sorusecim;
     }
 
     /// <summary>

@@ -274,14 +274,14 @@ public class Bsorular : MonoBehaviour
     /// </summary>
     public int sonrakisoru()
     {
-        int secenek = Random.Range(1, sorusayisi + 1);
-        while (Bsecenek[secenek] == 1)
+        int sorusecim = Random.Range(1, sorusayisi + 1);
+        while (Bsecenek[sorusecim] == 1)
         {
 
-            secenek = Random.Range(1, sorusayisi + 1);
+            sorusecim = Random.Range(1, sorusayisi + 1);
         }
 
-        return secenek;
+        return sorusecim;
     }
 
     /// <summary>

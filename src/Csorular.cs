@@ -335,14 +335,14 @@ public class Csorular : MonoBehaviour
     /// </summary>
     public int sonrakisoru()
     {
-        int secenek = Random.Range(1, sorusayisi + 1);
-        while (Csecenek[secenek] == 1)
+        int sorusecim = Random.Range(1, sorusayisi + 1);
+        while (Csecenek[sorusecim] == 1)
         {
 
-            secenek = Random.Range(1, sorusayisi + 1);
+            sorusecim = Random.Range(1, sorusayisi + 1);
         }
 
-        return secenek;
+        return sorusecim;
     }
 
     /// <summary>

@@ -375,12 +375,12 @@ public class Msorular : MonoBehaviour
     public int sonrakisoru()
     {
         // Unity's integer Random.Range excludes its upper bound. (1, 35) therefore yields 1 to 34.
-        int z = Random.Range(1,sorusayisi+1);
-        while(Msecenek[z] == 1)
+        int sorusecim = Random.Range(1,sorusayisi+1);
+        while(Msecenek[sorusecim] == 1)
         {
-            z = Random.Range(1,sorusayisi+1);
+            sorusecim = Random.Range(1,sorusayisi+1);
         }
-        return z;
+        return sorusecim;
     }
     /// <summary>
     /// Returns the expected answer for secenek. The answers are lowercase with no spaces, and they

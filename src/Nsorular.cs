@@ -313,12 +313,12 @@ public class Nsorular : MonoBehaviour
     public int sonrakisoru()
     {
         // The integer Random.Range upper bound is exclusive, so (1, 30) gives 1 to 29.
-        int z = Random.Range(1,sorusayisi+1);
-        while(Nsecenek[z] == 1)
+        int sorusecim = Random.Range(1,sorusayisi+1);
+        while(Nsecenek[sorusecim] == 1)
         {
-            z = Random.Range(1,sorusayisi+1);
+            sorusecim = Random.Range(1,sorusayisi+1);
         }
-        return z;
+        return sorusecim;
     }
     /// <summary>
     /// Returns the expected answer in lowercase, with no spaces or punctuation, for exact

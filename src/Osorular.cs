@@ -308,12 +308,12 @@ public int[] Osecenek = new int[28];
     int sonrakisoru()
     {
         // Random.Range(1, 28) returns 1 to 27, because the upper bound is exclusive for integers.
-        int z = Random.Range(1,sorusayisi+1);
-        while(Osecenek[z] == 1)
+        int sorusecim = Random.Range(1,sorusayisi+1);
+        while(Osecenek[sorusecim] == 1)
         {
-            z = Random.Range(1,sorusayisi+1);
+            sorusecim = Random.Range(1,sorusayisi+1);
         }
-        return z;
+        return sorusecim;
     }
     /// <summary>
     /// Expected answers in lowercase, with no spaces, compared as written.

@@ -244,12 +244,12 @@ public class Psorular : MonoBehaviour
     public int sonrakisoru()
     {
         // Yields 1 to 19, because the integer upper bound of Random.Range is exclusive.
-        int z = Random.Range(1,sorusayisi+1);
-        while(Psecenek[z] == 1)
+        int sorusecim = Random.Range(1,sorusayisi+1);
+        while(Psecenek[sorusecim] == 1)
         {
-            z = Random.Range(1,sorusayisi+1);
+            sorusecim = Random.Range(1,sorusayisi+1);
         }
-        return z;
+        return sorusecim;
     }
     public string cevap()
     {
