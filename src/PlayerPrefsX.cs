@@ -63,12 +63,12 @@ public static class PlayerPrefsX
         {
             // "|"[0] is the char '|'. Each piece must read as a boolean for Convert.ToBoolean.
             string[] stringArray = PlayerPrefs.GetString(key).Split("|"[0]);
-            bool[] votesArray = new bool[stringArray.Length];
+            bool[] boolArray = new bool[stringArray.Length];
             for (int i = 0; i < stringArray.Length; i++)
             {
-                votesArray[i] = Convert.ToBoolean(stringArray[i]);
+                boolArray[i] = Convert.ToBoolean(stringArray[i]);
             }
-            return votesArray;
+            return boolArray;
         }
 
         return new bool[0];
@@ -87,12 +87,12 @@ public static class PlayerPrefsX
         }
         else
         {
-            bool[] intArrayTemp = new bool[defaultSize];
+            bool[] boolArrayTemp = new bool[defaultSize];
             for (int i = 0; i < defaultSize; i++)
             {
-                intArrayTemp[i] = defaultValue;
+                boolArrayTemp[i] = defaultValue;
             }
-            return intArrayTemp;
+            return boolArrayTemp;
         }
     }
 
@@ -127,13 +127,13 @@ public static class PlayerPrefsX
         if (PlayerPrefs.HasKey(key))
         {
             string[] stringArray = PlayerPrefs.GetString(key).Split("|"[0]);
-            int[] votesArray = new int[stringArray.Length];
+            int[] intArray = new int[stringArray.Length];
             for (int i = 0; i < stringArray.Length; i++)
             {
                 // Convert.ToInt32 throws on any piece that is not an integer.
-                votesArray[i] = Convert.ToInt32(stringArray[i]);
+                intArray[i] = Convert.ToInt32(stringArray[i]);
             }
-            return votesArray;
+            return intArray;
         }
 
         return new int[0];
@@ -191,12 +191,12 @@ public static class PlayerPrefsX
         if (PlayerPrefs.HasKey(key))
         {
             string[] stringArray = PlayerPrefs.GetString(key).Split("|"[0]);
-            float[] votesArray = new float[stringArray.Length];
+            float[] floatArray = new float[stringArray.Length];
             for (int i = 0; i < stringArray.Length; i++)
             {
-                votesArray[i] = Convert.ToSingle(stringArray[i]);
+                floatArray[i] = Convert.ToSingle(stringArray[i]);
             }
-            return votesArray;
+            return floatArray;
         }
 
         return new float[0];
@@ -211,12 +211,12 @@ public static class PlayerPrefsX
         }
         else
         {
-            float[] intArrayTemp = new float[defaultSize];
+            float[] floatArrayTemp = new float[defaultSize];
             for (int i = 0; i < defaultSize; i++)
             {
-                intArrayTemp[i] = defaultValue;
+                floatArrayTemp[i] = defaultValue;
             }
-            return intArrayTemp;
+            return floatArrayTemp;
         }
     }
 
@@ -287,12 +287,12 @@ public static class PlayerPrefsX
         }
         else
         {
-            string[] intArrayTemp = new string[defaultSize];
+            string[] stringArrayTemp = new string[defaultSize];
             for (int i = 0; i < defaultSize; i++)
             {
-                intArrayTemp[i] = defaultValue;
+                stringArrayTemp[i] = defaultValue;
             }
-            return intArrayTemp;
+            return stringArrayTemp;
         }
     }
 
