@@ -6,8 +6,8 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The game's jobs, each through the scene that the start builds and the stand-in's frames, from
-/// cleared PlayerPrefs. What the stand-ins print is caught in cikti.
+/// What the game does, each part through the scene that the start builds and the stand-in's
+/// frames, from cleared PlayerPrefs. What the stand-ins print is caught in cikti.
 /// </summary>
 public class OyunTests : IDisposable
 {
